@@ -67,7 +67,7 @@ namespace Income_tax_2012_13
                 // This compares the same two dates as above but the other way round, so the second
                 // raise is two steps when the scale date is later. On equal dates both inc1 and
                 // inc2 are pay + 2.
-                if (DateTime.Compare(DateTimePicker1.Value, DateTimePicker2.Value) > 0)
+                if (DateTime.Compare(DateTimePicker1.Value, DateTimePicker2.Value) >= 0)
                     inc2 = checked(pay + 2);
                 else
                 {

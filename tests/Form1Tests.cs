@@ -70,17 +70,9 @@ namespace IncomeTax.Tests
         {
             Form1 form = MyProject.Forms.Form1;
             form.Show();
-            TextBox[] boxes = { form.TextBox1, form.TextBox2, form.TextBox3, form.TextBox4, form.TextBox5, form.TextBox6, form.TextBox7, form.TextBox8, form.TextBox9, form.TextBox10, form.TextBox11 };
-            ComboBox[] lists = { form.ComboBox1, form.ComboBox2, form.ComboBox3, form.ComboBox4 };
-            foreach (TextBox box in boxes)
-                box.Text = "x";
-            foreach (ComboBox list in lists)
-                list.SelectedIndex = 1;
-
-            form.Button2.PerformClick();
-
-            Assert.All(boxes, box => Assert.Equal("", box.Text));
-            Assert.All(lists, list => Assert.Equal("Select", list.SelectedItem));
+            FillThenClear(form.Button2,
+                new[] { form.TextBox1, form.TextBox2, form.TextBox3, form.TextBox4, form.TextBox5, form.TextBox6, form.TextBox7, form.TextBox8, form.TextBox9, form.TextBox10, form.TextBox11 },
+                new[] { form.ComboBox1, form.ComboBox2, form.ComboBox3, form.ComboBox4 });
         }
 
         [Fact]

@@ -83,17 +83,9 @@ namespace IncomeTax.Tests
         {
             Form2 form = MyProject.Forms.Form2;
             form.Show();
-            TextBox[] boxes = { form.TextBox1, form.TextBox2, form.TextBox3, form.TextBox4, form.TextBox5 };
-            ComboBox[] lists = { form.ComboBox1, form.ComboBox3, form.ComboBox4, form.ComboBox5, form.ComboBox6, form.ComboBox7, form.ComboBox8, form.ComboBox9, form.ComboBox10, form.ComboBox11, form.ComboBox12, form.ComboBox13 };
-            foreach (TextBox box in boxes)
-                box.Text = "100";
-            foreach (ComboBox list in lists)
-                list.SelectedIndex = 1;
-
-            form.Button3.PerformClick();
-
-            Assert.All(boxes, box => Assert.Equal("", box.Text));
-            Assert.All(lists, list => Assert.Equal(0, list.SelectedIndex));
+            FillThenClear(form.Button3,
+                new[] { form.TextBox1, form.TextBox2, form.TextBox3, form.TextBox4, form.TextBox5 },
+                new[] { form.ComboBox1, form.ComboBox3, form.ComboBox4, form.ComboBox5, form.ComboBox6, form.ComboBox7, form.ComboBox8, form.ComboBox9, form.ComboBox10, form.ComboBox11, form.ComboBox12, form.ComboBox13 });
             Assert.Equal(DateTime.Today, form.DateTimePicker1.Value.Date);
             Assert.Equal(DateTime.Today, form.DateTimePicker2.Value.Date);
             Assert.False(form.DateTimePicker1.Enabled);

@@ -96,18 +96,11 @@ namespace IncomeTax.Tests
         {
             Form3 form = MyProject.Forms.Form3;
             form.Show();
-            TextBox[] boxes = { form.TextBox1, form.TextBox2, form.TextBox3, form.TextBox4, form.TextBox5, form.TextBox6, form.TextBox7, form.TextBox8, form.TextBox9, form.TextBox10, form.TextBox11, form.TextBox12, form.TextBox13, form.TextBox14, form.TextBox15 };
-            ComboBox[] lists = { form.ComboBox1, form.ComboBox2, form.ComboBox3, form.ComboBox4, form.ComboBox5, form.ComboBox6, form.ComboBox7 };
-            foreach (TextBox box in boxes)
-                box.Text = "100";
-            foreach (ComboBox list in lists)
-                list.SelectedIndex = 1;
             form.Button2.Visible = true;
 
-            form.Button3.PerformClick();
-
-            Assert.All(boxes, box => Assert.Equal("", box.Text));
-            Assert.All(lists, list => Assert.Equal(0, list.SelectedIndex));
+            FillThenClear(form.Button3,
+                new[] { form.TextBox1, form.TextBox2, form.TextBox3, form.TextBox4, form.TextBox5, form.TextBox6, form.TextBox7, form.TextBox8, form.TextBox9, form.TextBox10, form.TextBox11, form.TextBox12, form.TextBox13, form.TextBox14, form.TextBox15 },
+                new[] { form.ComboBox1, form.ComboBox2, form.ComboBox3, form.ComboBox4, form.ComboBox5, form.ComboBox6, form.ComboBox7 });
             Assert.False(form.Button2.Visible);
         }
 

@@ -61,6 +61,20 @@ namespace IncomeTax.Tests
             Assert.True(handedOff());
         }
 
+        /// <summary>Fills every box and list, clicks Clear, and checks that all are back to empty.</summary>
+        protected static void FillThenClear(Button clear, TextBox[] boxes, ComboBox[] lists)
+        {
+            foreach (TextBox box in boxes)
+                box.Text = "100";
+            foreach (ComboBox list in lists)
+                list.SelectedIndex = 1;
+
+            clear.PerformClick();
+
+            Assert.All(boxes, box => Assert.Equal("", box.Text));
+            Assert.All(lists, list => Assert.Equal(0, list.SelectedIndex));
+        }
+
         protected static HSSFWorkbook Open(string path)
         {
             using (var file = File.OpenRead(path))

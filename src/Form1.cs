@@ -944,37 +944,51 @@ namespace Income_tax_2012_13
             // Every member call below is resolved at run time, so a misspelled member name fails
             // only when this handler runs, not at build time.
             app = Interaction.CreateObject("Excel.application");
-            // The template path is fixed. If the file is missing, opening it throws, and the
-            // progress timer started above keeps running.
-            workbook = ((dynamic)app).workbooks.open(@"C:\Program Files\IT-2013-14\IT-2013-14.xls");
-            // Sheets are looked up by tab caption. Renaming a tab in the template breaks the
-            // lookup for that sheet.
-            worksheet1 = ((dynamic)workbook).worksheets["Data Entry Sheet"];
-            worksheet2 = ((dynamic)workbook).worksheets["Salary Table"];
-            worksheet3 = ((dynamic)workbook).worksheets["Form-16 Front"];
-            worksheet4 = ((dynamic)workbook).worksheets["Form-16 back"];
-            worksheet5 = ((dynamic)workbook).worksheets["Annexure-I"];
-            worksheet6 = ((dynamic)workbook).worksheets["HR Declaration"];
-            ((dynamic)worksheet1).cells.range["a7"].value = ComboBox2.SelectedItem;
-            ((dynamic)worksheet1).cells.range["b7"].value = ComboBox3.SelectedItem;
-            ((dynamic)worksheet2).cells.range["e41"].value = TextBox1.Text;
-            ((dynamic)worksheet2).cells.range["e42"].value = TextBox2.Text;
-            ((dynamic)worksheet2).cells.range["e43"].value = TextBox4.Text;
-            ((dynamic)worksheet3).cells.range["g5"].value = TextBox1.Text;
-            ((dynamic)worksheet3).cells.range["g6"].value = TextBox2.Text;
-            ((dynamic)worksheet3).cells.range["g7"].value = TextBox3.Text;
-            ((dynamic)worksheet3).cells.range["g8"].value = TextBox4.Text + "Mandal";
-            ((dynamic)worksheet3).cells.range["g11"].value = TextBox5.Text;
-            ((dynamic)worksheet3).cells.range["a5"].value = TextBox6.Text;
-            ((dynamic)worksheet3).cells.range["a6"].value = TextBox7.Text;
-            ((dynamic)worksheet3).cells.range["a7"].value = TextBox8.Text;
-            ((dynamic)worksheet3).cells.range["a11"].value = TextBox9.Text;
-            ((dynamic)worksheet3).cells.range["d11"].value = TextBox10.Text;
-            ((dynamic)worksheet5).cells.range["d5"].value = ComboBox4.SelectedItem;
-            ((dynamic)worksheet6).cells.range["N30"].value = TextBox11.Text;
-            ((dynamic)workbook).saveas(My.MyProject.Computer.FileSystem.SpecialDirectories.Desktop + @"\" + TextBox1.Text + " IT2013-14.xls");
-            ((dynamic)workbook).close();
-            ((dynamic)app).quit();
+            try
+            {
+                // The template path is fixed. If the file is missing, opening it throws, and the
+                // message below says so.
+                workbook = ((dynamic)app).workbooks.open(@"C:\Program Files\IT-2013-14\IT-2013-14.xls");
+                // Sheets are looked up by tab caption. Renaming a tab in the template breaks the
+                // lookup for that sheet.
+                worksheet1 = ((dynamic)workbook).worksheets["Data Entry Sheet"];
+                worksheet2 = ((dynamic)workbook).worksheets["Salary Table"];
+                worksheet3 = ((dynamic)workbook).worksheets["Form-16 Front"];
+                worksheet4 = ((dynamic)workbook).worksheets["Form-16 back"];
+                worksheet5 = ((dynamic)workbook).worksheets["Annexure-I"];
+                worksheet6 = ((dynamic)workbook).worksheets["HR Declaration"];
+                ((dynamic)worksheet1).cells.range["a7"].value = ComboBox2.SelectedItem;
+                ((dynamic)worksheet1).cells.range["b7"].value = ComboBox3.SelectedItem;
+                ((dynamic)worksheet2).cells.range["e41"].value = TextBox1.Text;
+                ((dynamic)worksheet2).cells.range["e42"].value = TextBox2.Text;
+                ((dynamic)worksheet2).cells.range["e43"].value = TextBox4.Text;
+                ((dynamic)worksheet3).cells.range["g5"].value = TextBox1.Text;
+                ((dynamic)worksheet3).cells.range["g6"].value = TextBox2.Text;
+                ((dynamic)worksheet3).cells.range["g7"].value = TextBox3.Text;
+                ((dynamic)worksheet3).cells.range["g8"].value = TextBox4.Text + "Mandal";
+                ((dynamic)worksheet3).cells.range["g11"].value = TextBox5.Text;
+                ((dynamic)worksheet3).cells.range["a5"].value = TextBox6.Text;
+                ((dynamic)worksheet3).cells.range["a6"].value = TextBox7.Text;
+                ((dynamic)worksheet3).cells.range["a7"].value = TextBox8.Text;
+                ((dynamic)worksheet3).cells.range["a11"].value = TextBox9.Text;
+                ((dynamic)worksheet3).cells.range["d11"].value = TextBox10.Text;
+                ((dynamic)worksheet5).cells.range["d5"].value = ComboBox4.SelectedItem;
+                ((dynamic)worksheet6).cells.range["N30"].value = TextBox11.Text;
+                ((dynamic)workbook).saveas(My.MyProject.Computer.FileSystem.SpecialDirectories.Desktop + @"\" + TextBox1.Text + " IT2013-14.xls");
+                ((dynamic)workbook).close();
+            }
+            catch (System.Exception ex)
+            {
+                // A failed save stops the countdown, so the next screen is not shown.
+                Timer1.Stop();
+                ProgressBar1.Visible = false;
+                System.Windows.Forms.MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                // Quitting also closes the workbook if a step before the close failed.
+                ((dynamic)app).quit();
+            }
         }
 
         private void Button2_Click(object sender, System.EventArgs e)

@@ -66,6 +66,20 @@ namespace IncomeTax.Tests
         }
 
         [Fact]
+        public void NextWithoutTheTemplateSaysSoAndStaysOnPersonalDetails()
+        {
+            File.Delete(Path.Combine(Environment.GetEnvironmentVariable("DRIVE_C"), "Program Files", "IT-2013-14", "IT-2013-14.xls"));
+            Form1 form = MyProject.Forms.Form1;
+            form.Show();
+            form.TextBox1.Text = "Asha Rani";
+
+            ClickAndCloseMessage(form.Button1);
+
+            Assert.False(form.Timer1.Enabled);
+            Assert.False(form.ProgressBar1.Visible);
+        }
+
+        [Fact]
         public void ClearEmptiesEveryBoxAndPutsEveryListBackToSelect()
         {
             Form1 form = MyProject.Forms.Form1;

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Income_tax_2012_13.My;
@@ -59,6 +60,27 @@ namespace IncomeTax.Tests
                 Thread.Sleep(10);
             }
             Assert.True(handedOff());
+        }
+
+        /// <summary>Clicks the button and closes the message that the click shows; fails if it shows none.</summary>
+        protected static void ClickAndCloseMessage(Button button)
+        {
+            Form message = null;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    Form shown = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Modal);
+                    if (shown != null)
+                    {
+                        message = shown;
+                        shown.Close();
+                    }
+                };
+                timer.Start();
+                button.PerformClick();
+            }
+            Assert.NotNull(message);
         }
 
         /// <summary>Fills every box and list, clicks Clear, and checks that all are back to empty.</summary>

@@ -53,6 +53,19 @@ namespace IncomeTax.Tests
         }
 
         [Fact]
+        public void NextWithoutTheWorkbookSaysSoAndStaysOnEarnings()
+        {
+            MyProject.Forms.Form1.TextBox1.Text = "Asha Rani";
+            Form2 form = MyProject.Forms.Form2;
+            form.Show();
+
+            ClickAndCloseMessage(form.Button1);
+
+            Assert.False(form.Timer1.Enabled);
+            Assert.False(form.ProgressBar1.Visible);
+        }
+
+        [Fact]
         public void TheScaleDateOrdersTheTwoRaisedPaySteps()
         {
             string path = EmployeeWorkbook("Asha Rani");

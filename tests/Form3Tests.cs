@@ -74,6 +74,18 @@ namespace IncomeTax.Tests
         }
 
         [Fact]
+        public void FinishWithoutTheWorkbookSaysSoAndOffersNoEmployeeDetails()
+        {
+            MyProject.Forms.Form1.TextBox1.Text = "Asha Rani";
+            Form3 form = MyProject.Forms.Form3;
+            form.Show();
+
+            ClickAndCloseMessage(form.Button1);
+
+            Assert.False(form.Button2.Visible);
+        }
+
+        [Fact]
         public void EmployeeDetailsHandsBackToPersonalDetailsOnceTheBarFills()
         {
             Form3 form = MyProject.Forms.Form3;

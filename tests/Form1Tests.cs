@@ -68,7 +68,7 @@ namespace IncomeTax.Tests
         [Fact]
         public void NextWithoutTheTemplateSaysSoAndStaysOnPersonalDetails()
         {
-            File.Delete(Path.Combine(Environment.GetEnvironmentVariable("DRIVE_C"), "Program Files", "IT-2013-14", "IT-2013-14.xls"));
+            File.Delete(Template);
             Form1 form = MyProject.Forms.Form1;
             form.Show();
             form.TextBox1.Text = "Asha Rani";

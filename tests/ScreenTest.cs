@@ -21,13 +21,16 @@ namespace IncomeTax.Tests
     {
         private readonly string root = Path.Combine(Path.GetTempPath(), "income-tax-" + Guid.NewGuid().ToString("N"));
         protected readonly string Desktop;
+        /// <summary>The template, where Form1 looks for it on the test's C: drive.</summary>
+        protected readonly string Template;
 
         protected ScreenTest()
         {
             Desktop = Directory.CreateDirectory(Path.Combine(root, "Desktop")).FullName;
             string drive = Path.Combine(root, "C");
             string folder = Directory.CreateDirectory(Path.Combine(drive, "Program Files", "IT-2013-14")).FullName;
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Program Files", "IT-2013-14", "IT-2013-14.xls"), Path.Combine(folder, "IT-2013-14.xls"));
+            Template = Path.Combine(folder, "IT-2013-14.xls");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Program Files", "IT-2013-14", "IT-2013-14.xls"), Template);
             Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", Desktop);
             Environment.SetEnvironmentVariable("DRIVE_C", drive);
         }
@@ -46,7 +49,7 @@ namespace IncomeTax.Tests
         {
             MyProject.Forms.Form1.TextBox1.Text = name;
             string path = Path.Combine(Desktop, name + " IT2013-14.xls");
-            File.Copy(Path.Combine(root, "C", "Program Files", "IT-2013-14", "IT-2013-14.xls"), path);
+            File.Copy(Template, path);
             return path;
         }
 

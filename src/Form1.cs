@@ -58,16 +58,10 @@ namespace Income_tax_2012_13
         public object worksheet4;
         public object worksheet5;
         public object worksheet6;
-        private static System.Collections.Generic.List<System.WeakReference> __ENCList = new System.Collections.Generic.List<System.WeakReference>();
 
         [System.Diagnostics.DebuggerNonUserCode()]
         public Form1()
         {
-            // Each instance is registered in a static list of weak references. Being weak, these
-            // entries do not keep closed forms alive, but the entries themselves are never
-            // removed.
-            lock (__ENCList)
-                __ENCList.Add(new System.WeakReference(this));
             this.InitializeComponent();
         }
 
@@ -846,7 +840,7 @@ namespace Income_tax_2012_13
             [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var eventHandler = new System.Windows.Forms.LinkLabelLinkClickedEventHandler(LinkLabel1_LinkClicked_1);
+                var eventHandler = new System.Windows.Forms.LinkLabelLinkClickedEventHandler(LinkLabel1_LinkClicked);
                 if (_LinkLabel1 != null)
                 {
                     _LinkLabel1.LinkClicked -= eventHandler;
@@ -1014,7 +1008,7 @@ namespace Income_tax_2012_13
             ComboBox4.SelectedItem = "Select";
         }
 
-        private void LinkLabel1_LinkClicked_1(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
+        private void LinkLabel1_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
             // Any failure to start the browser is turned into a message box, so a link click never
             // raises an unhandled exception.

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
@@ -111,15 +110,11 @@ namespace Income_tax_2012_13
 
         private SplitContainer _SplitContainer1;
 
-        private static List<WeakReference> @__ENCList = new List<WeakReference>();
-
         [DebuggerNonUserCode()]
         public Form2()
         {
             this.FormClosed += new FormClosedEventHandler(this.Form2_FormClosed);
             this.Load += new EventHandler(this.Form2_Load);
-            lock (@__ENCList)
-                @__ENCList.Add(new WeakReference(this));
             this.InitializeComponent();
         }
 

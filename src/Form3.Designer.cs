@@ -18,13 +18,10 @@ namespace Income_tax_2012_13
         public object worksheet6;
 
         [DebuggerNonUserCode()]
-        public Form3() : base()
+        public Form3()
         {
             this.Load += new EventHandler(Form3_Load);
             this.FormClosed += new FormClosedEventHandler(Form3_FormClosed);
-            lock (__ENCList)
-                __ENCList.Add(new WeakReference(this));
-
             this.InitializeComponent();
         }
 
@@ -1038,7 +1035,5 @@ namespace Income_tax_2012_13
             Income_tax_2012_13.My.MyProject.Forms.Form4.Show();
             Button4.Visible = false;
         }
-
-        private static System.Collections.Generic.List<WeakReference> __ENCList = new System.Collections.Generic.List<WeakReference>();
     }
 }

@@ -18,14 +18,14 @@ namespace Income_tax_2012_13.My
             private Form3 m_Form3;
             private Form4 m_Form4;
 
-            internal Form1 Form1 { get { return Create__Instance__(ref m_Form1); } }
-            internal Form2 Form2 { get { return Create__Instance__(ref m_Form2); } }
-            internal Form3 Form3 { get { return Create__Instance__(ref m_Form3); } }
-            internal Form4 Form4 { get { return Create__Instance__(ref m_Form4); } }
+            internal Form1 Form1 { get { return CreateInstance(ref m_Form1); } }
+            internal Form2 Form2 { get { return CreateInstance(ref m_Form2); } }
+            internal Form3 Form3 { get { return CreateInstance(ref m_Form3); } }
+            internal Form4 Form4 { get { return CreateInstance(ref m_Form4); } }
 
             // As in Visual Basic, a default instance is made on first use, and made anew once the
             // last one has been disposed (a closed form is disposed).
-            private static T Create__Instance__<T>(ref T instance) where T : System.Windows.Forms.Form, new()
+            private static T CreateInstance<T>(ref T instance) where T : System.Windows.Forms.Form, new()
             {
                 if (instance == null || instance.IsDisposed)
                     instance = new T();

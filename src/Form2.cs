@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -10,7 +9,6 @@ namespace Income_tax_2012_13
     {
         public object app, workbook, worksheet1, worksheet2, worksheet3, worksheet4, worksheet5, worksheet6;
 
-        // Private pay, inc1, inc2
         private int pay, inc1, inc2;
 
         private void Button1_Click(object sender, EventArgs e)
@@ -21,20 +19,20 @@ namespace Income_tax_2012_13
             Timer1.Start();
             // Each click starts a new Excel process. The quit at the end releases it, even when a
             // step before it fails.
-            app = RuntimeHelpers.GetObjectValue(Interaction.CreateObject("Excel.application", ""));
+            app = Interaction.CreateObject("Excel.application");
             try
             {
                 // The workbook path is the desktop plus the name typed in Form1's TextBox1 plus "
                 // IT2013-14.xls". If that file is not there, open throws before any cell is written.
-                workbook = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(NewLateBinding.LateGet(app, null, "workbooks", new object[0], null, null, null), null, "open", new object[] { Income_tax_2012_13.My.MyProject.Computer.FileSystem.SpecialDirectories.Desktop + "\\" + Income_tax_2012_13.My.MyProject.Forms.Form1.TextBox1.Text + " IT2013-14.xls" }, null, null, null));
+                workbook = NewLateBinding.LateGet(NewLateBinding.LateGet(app, null, "workbooks", new object[0], null, null, null), null, "open", new object[] { My.MyProject.Computer.FileSystem.SpecialDirectories.Desktop + "\\" + My.MyProject.Forms.Form1.TextBox1.Text + " IT2013-14.xls" }, null, null, null);
                 // Only "Data Entry Sheet" is written in this method. The other sheets are looked up by
                 // name, so renaming any of them in the workbook makes these lookups fail.
-                worksheet1 = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(workbook, null, "worksheets", new object[] { "Data Entry Sheet" }, null, null, null));
-                worksheet2 = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(workbook, null, "worksheets", new object[] { "Salary Table" }, null, null, null));
-                worksheet3 = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(workbook, null, "worksheets", new object[] { "Form-16 Front" }, null, null, null));
-                worksheet4 = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(workbook, null, "worksheets", new object[] { "Form-16 back" }, null, null, null));
-                worksheet5 = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(workbook, null, "worksheets", new object[] { "Annexure-I" }, null, null, null));
-                worksheet6 = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(workbook, null, "worksheets", new object[] { "HR Declaration" }, null, null, null));
+                worksheet1 = NewLateBinding.LateGet(workbook, null, "worksheets", new object[] { "Data Entry Sheet" }, null, null, null);
+                worksheet2 = NewLateBinding.LateGet(workbook, null, "worksheets", new object[] { "Salary Table" }, null, null, null);
+                worksheet3 = NewLateBinding.LateGet(workbook, null, "worksheets", new object[] { "Form-16 Front" }, null, null, null);
+                worksheet4 = NewLateBinding.LateGet(workbook, null, "worksheets", new object[] { "Form-16 back" }, null, null, null);
+                worksheet5 = NewLateBinding.LateGet(workbook, null, "worksheets", new object[] { "Annexure-I" }, null, null, null);
+                worksheet6 = NewLateBinding.LateGet(workbook, null, "worksheets", new object[] { "HR Declaration" }, null, null, null);
                 // pay is the list position in ComboBox1, not the amount; ComboBox14 and ComboBox15
                 // hold the same list, so pay + 1 there is the next step of the scale. For example, pay
                 // index 3 (7100) gives inc1 index 4 (7300).
@@ -47,17 +45,17 @@ namespace Income_tax_2012_13
                     // If the scale date is earlier or the same, the first value written is already two
                     // steps up.
                     if (DateTime.Compare(DateTimePicker2.Value, DateTimePicker1.Value) < 0)
-                        inc1 = checked(pay + 1);
+                        inc1 = pay + 1;
                     else
                     {
-                        inc1 = checked(pay + 2);
+                        inc1 = pay + 2;
                     }
                 }
                 else
                 {
                     // Without a scale, only one increment applies, and inc2 is cleared so a value from
                     // an earlier click is not kept.
-                    inc1 = checked(pay + 1);
+                    inc1 = pay + 1;
                     inc2 = 0;
                 }
 
@@ -70,10 +68,10 @@ namespace Income_tax_2012_13
                     // raise is two steps when the scale date is later. On equal dates both inc1 and
                     // inc2 are pay + 2.
                     if (DateTime.Compare(DateTimePicker1.Value, DateTimePicker2.Value) >= 0)
-                        inc2 = checked(pay + 2);
+                        inc2 = pay + 2;
                     else
                     {
-                        inc2 = checked(pay + 1);
+                        inc2 = pay + 1;
                     }
 
                     // ComboBox15 is only filled here and in the else branch. Index 0 is "Select", so
@@ -89,13 +87,13 @@ namespace Income_tax_2012_13
                 // Row 2 of the data sheet holds one record, one column per field: a basic pay, b first
                 // raised pay, c increment month, d second raised pay, e scale date, then f to P the
                 // allowance choices and arrears months.
-                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[0], null, null, null), null, "range", new object[] { "a2" }, null, null, null), null, "value", new object[] { RuntimeHelpers.GetObjectValue(ComboBox1.SelectedItem) }, null, null, false, true);
-                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[0], null, null, null), null, "range", new object[] { "b2" }, null, null, null), null, "value", new object[] { RuntimeHelpers.GetObjectValue(ComboBox14.SelectedItem) }, null, null, false, true);
+                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[0], null, null, null), null, "range", new object[] { "a2" }, null, null, null), null, "value", new object[] { ComboBox1.SelectedItem }, null, null, false, true);
+                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[0], null, null, null), null, "range", new object[] { "b2" }, null, null, null), null, "value", new object[] { ComboBox14.SelectedItem }, null, null, false, true);
                 NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[0], null, null, null), null, "range", new object[] { "c2" }, null, null, null), null, "value", new object[] { DateTimePicker2.Value }, null, null, false, true);
                 if (ComboBox3.SelectedIndex == 1)
                 {
                     NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[0], null, null, null), null, "range", new object[] { "e2" }, null, null, null), null, "value", new object[] { DateTimePicker1.Value }, null, null, false, true);
-                    NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[0], null, null, null), null, "range", new object[] { "d2" }, null, null, null), null, "value", new object[] { RuntimeHelpers.GetObjectValue(ComboBox15.SelectedItem) }, null, null, false, true);
+                    NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[0], null, null, null), null, "range", new object[] { "d2" }, null, null, null), null, "value", new object[] { ComboBox15.SelectedItem }, null, null, false, true);
                 }
                 else
                 {
@@ -105,19 +103,19 @@ namespace Income_tax_2012_13
                     NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[0], null, null, null), null, "range", new object[] { "e2" }, null, null, null), null, "value", new object[] { "" }, null, null, false, true);
                 }
 
-                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[0], null, null, null), null, "range", new object[] { "f2" }, null, null, null), null, "value", new object[] { RuntimeHelpers.GetObjectValue(ComboBox5.SelectedItem) }, null, null, false, true);
-                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[0], null, null, null), null, "range", new object[] { "g2" }, null, null, null), null, "value", new object[] { RuntimeHelpers.GetObjectValue(ComboBox4.SelectedItem) }, null, null, false, true);
-                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[0], null, null, null), null, "range", new object[] { "h2" }, null, null, null), null, "value", new object[] { RuntimeHelpers.GetObjectValue(ComboBox7.SelectedItem) }, null, null, false, true);
+                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[0], null, null, null), null, "range", new object[] { "f2" }, null, null, null), null, "value", new object[] { ComboBox5.SelectedItem }, null, null, false, true);
+                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[0], null, null, null), null, "range", new object[] { "g2" }, null, null, null), null, "value", new object[] { ComboBox4.SelectedItem }, null, null, false, true);
+                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[0], null, null, null), null, "range", new object[] { "h2" }, null, null, null), null, "value", new object[] { ComboBox7.SelectedItem }, null, null, false, true);
                 // Conversion.Val reads leading digits and gives 0 for empty or non-numeric text, so a
                 // blank box writes 0, not an empty cell.
                 NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[0], null, null, null), null, "range", new object[] { "i2" }, null, null, null), null, "value", new object[] { Conversion.Val(TextBox2.Text) }, null, null, false, true);
-                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[0], null, null, null), null, "range", new object[] { "j2" }, null, null, null), null, "value", new object[] { RuntimeHelpers.GetObjectValue(ComboBox12.SelectedItem) }, null, null, false, true);
+                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[0], null, null, null), null, "range", new object[] { "j2" }, null, null, null), null, "value", new object[] { ComboBox12.SelectedItem }, null, null, false, true);
                 NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[0], null, null, null), null, "range", new object[] { "k2" }, null, null, null), null, "value", new object[] { Conversion.Val(TextBox3.Text) }, null, null, false, true);
                 NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[0], null, null, null), null, "range", new object[] { "l2" }, null, null, null), null, "value", new object[] { Conversion.Val(TextBox4.Text) }, null, null, false, true);
-                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[0], null, null, null), null, "range", new object[] { "m2" }, null, null, null), null, "value", new object[] { RuntimeHelpers.GetObjectValue(ComboBox13.SelectedItem) }, null, null, false, true);
+                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[0], null, null, null), null, "range", new object[] { "m2" }, null, null, null), null, "value", new object[] { ComboBox13.SelectedItem }, null, null, false, true);
                 NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[0], null, null, null), null, "range", new object[] { "n2" }, null, null, null), null, "value", new object[] { Conversion.Val(TextBox5.Text) }, null, null, false, true);
-                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[0], null, null, null), null, "range", new object[] { "o2" }, null, null, null), null, "value", new object[] { RuntimeHelpers.GetObjectValue(ComboBox8.SelectedItem) }, null, null, false, true);
-                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[0], null, null, null), null, "range", new object[] { "P2" }, null, null, null), null, "value", new object[] { RuntimeHelpers.GetObjectValue(ComboBox9.SelectedItem) }, null, null, false, true);
+                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[0], null, null, null), null, "range", new object[] { "o2" }, null, null, null), null, "value", new object[] { ComboBox8.SelectedItem }, null, null, false, true);
+                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[0], null, null, null), null, "range", new object[] { "P2" }, null, null, null), null, "value", new object[] { ComboBox9.SelectedItem }, null, null, false, true);
                 NewLateBinding.LateCall(workbook, null, "save", new object[0], null, null, null, true);
                 NewLateBinding.LateCall(workbook, null, "close", new object[0], null, null, null, true);
             }
@@ -220,7 +218,7 @@ namespace Income_tax_2012_13
         private void Form2_FormClosed(object sender, FormClosedEventArgs e)
         {
             // With the control box hidden, closing this form also closes Form1.
-            Income_tax_2012_13.My.MyProject.Forms.Form1.Close();
+            My.MyProject.Forms.Form1.Close();
         }
 
         private void Timer1_Tick(object sender, EventArgs e)
@@ -232,9 +230,9 @@ namespace Income_tax_2012_13
             {
                 Timer1.Stop();
                 this.Hide();
-                Income_tax_2012_13.My.MyProject.Forms.Form3.Show();
+                My.MyProject.Forms.Form3.Show();
                 ProgressBar1.Value = 0;
-                Income_tax_2012_13.My.MyProject.Forms.Form3.ProgressBar1.Visible = false;
+                My.MyProject.Forms.Form3.ProgressBar1.Visible = false;
             }
         }
 

@@ -9,7 +9,7 @@ namespace Income_tax_2012_13
     {
         public object app, workbook, worksheet1, worksheet2, worksheet3, worksheet4, worksheet5, worksheet6;
 
-        private int pay, inc1, inc2;
+        private int payStep, firstRaiseStep, secondRaiseStep;
 
         private void Button1_Click(object sender, EventArgs e)
         {
@@ -33,10 +33,10 @@ namespace Income_tax_2012_13
                 worksheet4 = NewLateBinding.LateGet(workbook, null, "worksheets", new object[] { "Form-16 back" }, null, null, null);
                 worksheet5 = NewLateBinding.LateGet(workbook, null, "worksheets", new object[] { "Annexure-I" }, null, null, null);
                 worksheet6 = NewLateBinding.LateGet(workbook, null, "worksheets", new object[] { "HR Declaration" }, null, null, null);
-                // pay is the list position in ComboBox1, not the amount; ComboBox14 and ComboBox15
-                // hold the same list, so pay + 1 there is the next step of the scale. For example, pay
-                // index 3 (7100) gives inc1 index 4 (7300).
-                pay = ComboBox1.SelectedIndex;
+                // The steps are list positions in ComboBox1, not amounts; ComboBox14 and ComboBox15
+                // hold the same list, so payStep + 1 there is the next step of the scale. For example,
+                // payStep 3 (7100) gives firstRaiseStep 4 (7300).
+                payStep = ComboBox1.SelectedIndex;
                 // Index 1 is "Yes" in ComboBox3. Only then can the pay move two steps in the year, one
                 // for the increment and one for the scale date.
                 if (ComboBox3.SelectedIndex == 1)
@@ -45,43 +45,43 @@ namespace Income_tax_2012_13
                     // If the scale date is earlier or the same, the first value written is already two
                     // steps up.
                     if (DateTime.Compare(DateTimePicker2.Value, DateTimePicker1.Value) < 0)
-                        inc1 = pay + 1;
+                        firstRaiseStep = payStep + 1;
                     else
                     {
-                        inc1 = pay + 2;
+                        firstRaiseStep = payStep + 2;
                     }
                 }
                 else
                 {
-                    // Without a scale, only one increment applies, and inc2 is cleared so a value from
-                    // an earlier click is not kept.
-                    inc1 = pay + 1;
-                    inc2 = 0;
+                    // Without a scale, only one increment applies, and secondRaiseStep is cleared so a
+                    // value from an earlier click is not kept.
+                    firstRaiseStep = payStep + 1;
+                    secondRaiseStep = 0;
                 }
 
                 // Setting the hidden list by index makes SelectedItem give the pay amount written to
-                // b2. If pay + 1 or pay + 2 goes past the last item (51760), this set throws.
-                ComboBox14.SelectedIndex = inc1;
+                // b2. If payStep + 1 or payStep + 2 goes past the last item (51760), this set throws.
+                ComboBox14.SelectedIndex = firstRaiseStep;
                 if (ComboBox3.SelectedIndex == 1)
                 {
                     // This compares the same two dates as above but the other way round, so the second
-                    // raise is two steps when the scale date is later. On equal dates both inc1 and
-                    // inc2 are pay + 2.
+                    // raise is two steps when the scale date is later. On equal dates both
+                    // firstRaiseStep and secondRaiseStep are payStep + 2.
                     if (DateTime.Compare(DateTimePicker1.Value, DateTimePicker2.Value) >= 0)
-                        inc2 = pay + 2;
+                        secondRaiseStep = payStep + 2;
                     else
                     {
-                        inc2 = pay + 1;
+                        secondRaiseStep = payStep + 1;
                     }
 
                     // ComboBox15 is only filled here and in the else branch. Index 0 is "Select", so
                     // with no scale d2 is cleared below rather than written from it.
-                    ComboBox15.SelectedIndex = inc2;
+                    ComboBox15.SelectedIndex = secondRaiseStep;
                 }
                 else
                 {
-                    inc2 = 0;
-                    ComboBox15.SelectedIndex = inc2;
+                    secondRaiseStep = 0;
+                    ComboBox15.SelectedIndex = secondRaiseStep;
                 }
 
                 // Row 2 of the data sheet holds one record, one column per field: a basic pay, b first

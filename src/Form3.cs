@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Windows.Forms;
+using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace Income_tax_2012_13
@@ -815,9 +816,9 @@ namespace Income_tax_2012_13
 
         private void Form3_FormClosed(object sender, FormClosedEventArgs e)
         {
-            Income_tax_2012_13.My.MyProject.Forms.Form1.Close();
-            Income_tax_2012_13.My.MyProject.Forms.Form2.Close();
-            Income_tax_2012_13.My.MyProject.Forms.Form4.Close();
+            My.MyProject.Forms.Form1.Close();
+            My.MyProject.Forms.Form2.Close();
+            My.MyProject.Forms.Form4.Close();
         }
 
         private void Timer1_Tick(object sender, EventArgs e)
@@ -827,8 +828,8 @@ namespace Income_tax_2012_13
             {
                 Timer1.Stop();
                 Hide();
-                Income_tax_2012_13.My.MyProject.Forms.Form1.Show();
-                Income_tax_2012_13.My.MyProject.Forms.Form1.ProgressBar1.Visible = false;
+                My.MyProject.Forms.Form1.Show();
+                My.MyProject.Forms.Form1.ProgressBar1.Visible = false;
                 ProgressBar1.Value = 0;
             }
         }
@@ -842,13 +843,11 @@ namespace Income_tax_2012_13
 
         private void Button1_Click(object sender, EventArgs e)
         {
-            Income_tax_2012_13.My.MyProject.Forms.Form2.Hide();
-            this.app = Microsoft.VisualBasic.Interaction.CreateObject("Excel.application", "");
+            My.MyProject.Forms.Form2.Hide();
+            this.app = Interaction.CreateObject("Excel.application");
             try
             {
-                object workbooks = NewLateBinding.LateGet(app, null, "workbooks", new object[] { }, null, null, null);
-                object[] a = new object[] { Income_tax_2012_13.My.MyProject.Computer.FileSystem.SpecialDirectories.Desktop + @"\" + Income_tax_2012_13.My.MyProject.Forms.Form1.TextBox1.Text + " IT2013-14.xls" };
-                this.workbook = NewLateBinding.LateGet(workbooks, null, "open", a, null, null, null);
+                this.workbook = NewLateBinding.LateGet(NewLateBinding.LateGet(app, null, "workbooks", new object[] { }, null, null, null), null, "open", new object[] { My.MyProject.Computer.FileSystem.SpecialDirectories.Desktop + @"\" + My.MyProject.Forms.Form1.TextBox1.Text + " IT2013-14.xls" }, null, null, null);
                 this.worksheet1 = NewLateBinding.LateGet(workbook, null, "worksheets", new object[] { "Data Entry Sheet" }, null, null, null);
                 this.worksheet2 = NewLateBinding.LateGet(workbook, null, "worksheets", new object[] { "Salary Table" }, null, null, null);
                 this.worksheet3 = NewLateBinding.LateGet(workbook, null, "worksheets", new object[] { "Form-16 Front" }, null, null, null);
@@ -856,81 +855,40 @@ namespace Income_tax_2012_13
                 this.worksheet5 = NewLateBinding.LateGet(workbook, null, "worksheets", new object[] { "Annexure-I" }, null, null, null);
                 this.worksheet6 = NewLateBinding.LateGet(workbook, null, "worksheets", new object[] { "HR Declaration" }, null, null, null);
 
-                object index = this.worksheet1;
-                object range = NewLateBinding.LateGet(NewLateBinding.LateGet(index, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "j30" }, null, null, null);
-                NewLateBinding.LateSetComplex(range, null, "value", new object[] { Microsoft.VisualBasic.Conversion.Val(TextBox2.Text) }, null, null, false, true);
-
-                object range1 = NewLateBinding.LateGet(NewLateBinding.LateGet(index, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "k30" }, null, null, null);
-                NewLateBinding.LateSetComplex(range1, null, "value", new object[] { ComboBox5.SelectedItem }, null, null, false, true);
-
-                object range2 = NewLateBinding.LateGet(NewLateBinding.LateGet(index, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "l30" }, null, null, null);
-                NewLateBinding.LateSetComplex(range2, null, "value", new object[] { Microsoft.VisualBasic.Conversion.Val(TextBox4.Text) }, null, null, false, true);
-
-                object range3 = NewLateBinding.LateGet(NewLateBinding.LateGet(index, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "j33" }, null, null, null);
-                NewLateBinding.LateSetComplex(range3, null, "value", new object[] { Microsoft.VisualBasic.Conversion.Val(ComboBox2.SelectedItem) }, null, null, false, true);
+                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "j30" }, null, null, null), null, "value", new object[] { Conversion.Val(TextBox2.Text) }, null, null, false, true);
+                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "k30" }, null, null, null), null, "value", new object[] { ComboBox5.SelectedItem }, null, null, false, true);
+                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "l30" }, null, null, null), null, "value", new object[] { Conversion.Val(TextBox4.Text) }, null, null, false, true);
+                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "j33" }, null, null, null), null, "value", new object[] { Conversion.Val(ComboBox2.SelectedItem) }, null, null, false, true);
                 if (ComboBox3.SelectedItem as string == "Yes")
                 {
-                    object range4 = NewLateBinding.LateGet(index, null, "cells", new object[] { }, null, null, null);
-                    object range5 = NewLateBinding.LateGet(range4, null, "range", new object[] { "l33" }, null, null, null);
-                    NewLateBinding.LateSetComplex(range5, null, "value", new object[] { ComboBox3.SelectedItem }, null, null, false, true);
+                    NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "l33" }, null, null, null), null, "value", new object[] { ComboBox3.SelectedItem }, null, null, false, true);
                 }
-                object range6 = NewLateBinding.LateGet(NewLateBinding.LateGet(index, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "j36" }, null, null, null);
-                NewLateBinding.LateSetComplex(range6, null, "value", new object[] { Microsoft.VisualBasic.Conversion.Val(TextBox5.Text) }, null, null, false, true);
+                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "j36" }, null, null, null), null, "value", new object[] { Conversion.Val(TextBox5.Text) }, null, null, false, true);
+                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "k36" }, null, null, null), null, "value", new object[] { ComboBox7.SelectedItem }, null, null, false, true);
+                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet1, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "l36" }, null, null, null), null, "value", new object[] { Conversion.Val(TextBox6.Text) }, null, null, false, true);
 
-                object range7 = NewLateBinding.LateGet(NewLateBinding.LateGet(index, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "k36" }, null, null, null);
-                NewLateBinding.LateSetComplex(range7, null, "value", new object[] { ComboBox7.SelectedItem }, null, null, false, true);
-
-                object range8 = NewLateBinding.LateGet(NewLateBinding.LateGet(index, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "l36" }, null, null, null);
-                NewLateBinding.LateSetComplex(range8, null, "value", new object[] { Microsoft.VisualBasic.Conversion.Val(TextBox6.Text) }, null, null, false, true);
-
-                index = this.worksheet2;
                 if (TextBox1.Enabled)
                 {
-                    object rangeA1 = NewLateBinding.LateGet(NewLateBinding.LateGet(index, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "k5" }, null, null, null);
-                    NewLateBinding.LateSetComplex(rangeA1, null, "value", new object[] { Microsoft.VisualBasic.Conversion.Val(TextBox1.Text) }, null, null, false, true);
+                    NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet2, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "k5" }, null, null, null), null, "value", new object[] { Conversion.Val(TextBox1.Text) }, null, null, false, true);
                 }
                 else
                 {
-                    object rangeB1 = NewLateBinding.LateGet(NewLateBinding.LateGet(index, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "k5" }, null, null, null);
-                    NewLateBinding.LateSetComplex(rangeB1, null, "value", new object[] { 0 }, null, null, false, true);
+                    NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet2, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "k5" }, null, null, null), null, "value", new object[] { 0 }, null, null, false, true);
                 }
-                object rangeA2 = NewLateBinding.LateGet(NewLateBinding.LateGet(index, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "r5" }, null, null, null);
-                NewLateBinding.LateSetComplex(rangeA2, null, "value", new object[] { Microsoft.VisualBasic.Conversion.Val(TextBox8.Text) }, null, null, false, true);
+                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet2, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "r5" }, null, null, null), null, "value", new object[] { Conversion.Val(TextBox8.Text) }, null, null, false, true);
+                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet2, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "S5" }, null, null, null), null, "value", new object[] { Conversion.Val(TextBox9.Text) }, null, null, false, true);
+                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet2, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "T5" }, null, null, null), null, "value", new object[] { Conversion.Val(TextBox7.Text) }, null, null, false, true);
+                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet2, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "u5" }, null, null, null), null, "value", new object[] { Conversion.Val(TextBox3.Text) }, null, null, false, true);
+                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet2, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "o5" }, null, null, null), null, "value", new object[] { Conversion.Val(ComboBox4.SelectedItem) }, null, null, false, true);
+                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet2, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "o14" }, null, null, null), null, "value", new object[] { Conversion.Val(ComboBox4.SelectedItem) }, null, null, false, true);
 
-                object rangeA3 = NewLateBinding.LateGet(NewLateBinding.LateGet(index, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "S5" }, null, null, null);
-                NewLateBinding.LateSetComplex(rangeA3, null, "value", new object[] { Microsoft.VisualBasic.Conversion.Val(TextBox9.Text) }, null, null, false, true);
+                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet3, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "f53" }, null, null, null), null, "value", new object[] { Conversion.Val(TextBox12.Text) }, null, null, false, true);
+                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet3, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "f54" }, null, null, null), null, "value", new object[] { Conversion.Val(TextBox13.Text) }, null, null, false, true);
+                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet3, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "f51" }, null, null, null), null, "value", new object[] { Conversion.Val(TextBox10.Text) }, null, null, false, true);
+                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet3, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "f52" }, null, null, null), null, "value", new object[] { Conversion.Val(TextBox14.Text) }, null, null, false, true);
+                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet3, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "m38" }, null, null, null), null, "value", new object[] { Conversion.Val(TextBox11.Text) }, null, null, false, true);
 
-                object rangeCE1 = NewLateBinding.LateGet(NewLateBinding.LateGet(index, null, "CELLS", new object[] { }, null, null, null), null, "RANGE", new object[] { "T5" }, null, null, null);
-                NewLateBinding.LateSetComplex(rangeCE1, null, "VALUE", new object[] { Microsoft.VisualBasic.Conversion.Val(TextBox7.Text) }, null, null, false, true);
-
-                object rangeB4 = NewLateBinding.LateGet(NewLateBinding.LateGet(index, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "u5" }, null, null, null);
-                NewLateBinding.LateSetComplex(rangeB4, null, "value", new object[] { Microsoft.VisualBasic.Conversion.Val(TextBox3.Text) }, null, null, false, true);
-
-                object rangeA9 = NewLateBinding.LateGet(NewLateBinding.LateGet(index, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "o5" }, null, null, null);
-                NewLateBinding.LateSetComplex(rangeA9, null, "value", new object[] { Microsoft.VisualBasic.Conversion.Val(ComboBox4.SelectedItem) }, null, null, false, true);
-
-                object rangeA10 = NewLateBinding.LateGet(NewLateBinding.LateGet(index, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "o14" }, null, null, null);
-                NewLateBinding.LateSetComplex(rangeA10, null, "value", new object[] { Microsoft.VisualBasic.Conversion.Val(ComboBox4.SelectedItem) }, null, null, false, true);
-
-                index = this.worksheet3;
-                object rangeA4 = NewLateBinding.LateGet(NewLateBinding.LateGet(index, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "f53" }, null, null, null);
-                NewLateBinding.LateSetComplex(rangeA4, null, "value", new object[] { Microsoft.VisualBasic.Conversion.Val(TextBox12.Text) }, null, null, false, true);
-
-                object rangeA5 = NewLateBinding.LateGet(NewLateBinding.LateGet(index, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "f54" }, null, null, null);
-                NewLateBinding.LateSetComplex(rangeA5, null, "value", new object[] { Microsoft.VisualBasic.Conversion.Val(TextBox13.Text) }, null, null, false, true);
-
-                object rangeA7 = NewLateBinding.LateGet(NewLateBinding.LateGet(index, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "f51" }, null, null, null);
-                NewLateBinding.LateSetComplex(rangeA7, null, "value", new object[] { Microsoft.VisualBasic.Conversion.Val(TextBox10.Text) }, null, null, false, true);
-
-                object rangeA8 = NewLateBinding.LateGet(NewLateBinding.LateGet(index, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "f52" }, null, null, null);
-                NewLateBinding.LateSetComplex(rangeA8, null, "value", new object[] { Microsoft.VisualBasic.Conversion.Val(TextBox14.Text) }, null, null, false, true);
-
-                object rangeA11 = NewLateBinding.LateGet(NewLateBinding.LateGet(index, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "m38" }, null, null, null);
-                NewLateBinding.LateSetComplex(rangeA11, null, "value", new object[] { Microsoft.VisualBasic.Conversion.Val(TextBox11.Text) }, null, null, false, true);
-
-                index = this.worksheet4;
-                object rangeA6 = NewLateBinding.LateGet(NewLateBinding.LateGet(index, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "h9" }, null, null, null);
-                NewLateBinding.LateSetComplex(rangeA6, null, "value", new object[] { Microsoft.VisualBasic.Conversion.Val(TextBox15.Text) }, null, null, false, true);
+                NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(worksheet4, null, "cells", new object[] { }, null, null, null), null, "range", new object[] { "h9" }, null, null, null), null, "value", new object[] { Conversion.Val(TextBox15.Text) }, null, null, false, true);
 
                 NewLateBinding.LateSet(this.worksheet1, null, "visible", new object[] { false }, null, null);
 
@@ -948,7 +906,7 @@ namespace Income_tax_2012_13
                 // Set Excel application to shut down.
                 NewLateBinding.LateCall(app, null, "quit", new object[] { }, null, null, null, true);
             }
-            Process.Start(Income_tax_2012_13.My.MyProject.Computer.FileSystem.SpecialDirectories.Desktop + "/" + Income_tax_2012_13.My.MyProject.Forms.Form1.TextBox1.Text + " IT2013-14.xls");
+            Process.Start(My.MyProject.Computer.FileSystem.SpecialDirectories.Desktop + "/" + My.MyProject.Forms.Form1.TextBox1.Text + " IT2013-14.xls");
             Button2.Visible = true;
         }
 
@@ -1032,7 +990,7 @@ namespace Income_tax_2012_13
         private void Button4_Click(object sender, EventArgs e)
         {
             Hide();
-            Income_tax_2012_13.My.MyProject.Forms.Form4.Show();
+            My.MyProject.Forms.Form4.Show();
             Button4.Visible = false;
         }
     }

@@ -757,62 +757,62 @@ namespace Income_tax_2012_13
             this.PerformLayout();
         }
 
-        internal Label Label1; // Label1
-        internal TextBox TextBox1; // TextBox1
-        internal Label Label2; // Label2
-        internal TextBox TextBox2; // TextBox2
-        internal Label Label3; // Label3
-        internal Label Label4; // Label4
-        internal ComboBox ComboBox1; // ComboBox1
-        internal Label Label5; // Label5
-        internal Label Label6; // Label6
-        internal TextBox TextBox3; // TextBox3
-        internal Label Label7; // Label7
-        internal ComboBox ComboBox2; // ComboBox2
-        internal Label Label8; // Label8
-        internal ComboBox ComboBox3; // ComboBox3
-        internal Label Label9; // Label9
-        internal ComboBox ComboBox4; // ComboBox4
-        internal Label Label10; // Label10
-        internal TextBox TextBox4; // TextBox4
-        internal SplitContainer SplitContainer1; // SplitContainer1
-        internal ComboBox ComboBox5; // ComboBox5
-        internal TextBox TextBox6; // TextBox6
-        internal Label Label11; // Label11
-        internal ComboBox ComboBox7; // ComboBox7
-        internal TextBox TextBox5; // TextBox5
-        internal Label Label14; // Label14
-        internal Label Label13; // Label13
-        internal Label Label12; // Label12
-        internal ComboBox ComboBox6; // ComboBox6
-        internal TextBox TextBox8; // TextBox8
-        internal TextBox TextBox7; // TextBox7
-        internal Label Label16; // Label16
-        internal Label Label15; // Label15
-        internal TextBox TextBox13; // TextBox13
-        internal TextBox TextBox12; // TextBox12
-        internal Label Label21; // Label21
-        internal Label Label20; // Label20
-        internal TextBox TextBox15; // TextBox15
-        internal TextBox TextBox14; // TextBox14
-        internal TextBox TextBox11; // TextBox11
-        internal TextBox TextBox10; // TextBox10
-        internal TextBox TextBox9; // TextBox9
-        internal Label Label23; // Label23
-        internal Label Label22; // Label22
-        internal Label Label19; // Label19
-        internal Label Label18; // Label18
-        internal Label Label17; // Label17
-        internal Label Label24; // Label24
-        internal Button Button1; // Button1
-        internal Button Button3; // Button3
-        internal Timer Timer1; // Timer1
-        internal ProgressBar ProgressBar1; // ProgressBar1
-        internal Button Button2; // Button2
-        internal ToolTip ToolTip1; // ToolTip1
-        internal Label Label25; // Label25
-        internal Button Button4; // Button4
-        internal CheckBox CheckBox1; // CheckBox1
+        internal Label Label1;
+        internal TextBox TextBox1;
+        internal Label Label2;
+        internal TextBox TextBox2;
+        internal Label Label3;
+        internal Label Label4;
+        internal ComboBox ComboBox1;
+        internal Label Label5;
+        internal Label Label6;
+        internal TextBox TextBox3;
+        internal Label Label7;
+        internal ComboBox ComboBox2;
+        internal Label Label8;
+        internal ComboBox ComboBox3;
+        internal Label Label9;
+        internal ComboBox ComboBox4;
+        internal Label Label10;
+        internal TextBox TextBox4;
+        internal SplitContainer SplitContainer1;
+        internal ComboBox ComboBox5;
+        internal TextBox TextBox6;
+        internal Label Label11;
+        internal ComboBox ComboBox7;
+        internal TextBox TextBox5;
+        internal Label Label14;
+        internal Label Label13;
+        internal Label Label12;
+        internal ComboBox ComboBox6;
+        internal TextBox TextBox8;
+        internal TextBox TextBox7;
+        internal Label Label16;
+        internal Label Label15;
+        internal TextBox TextBox13;
+        internal TextBox TextBox12;
+        internal Label Label21;
+        internal Label Label20;
+        internal TextBox TextBox15;
+        internal TextBox TextBox14;
+        internal TextBox TextBox11;
+        internal TextBox TextBox10;
+        internal TextBox TextBox9;
+        internal Label Label23;
+        internal Label Label22;
+        internal Label Label19;
+        internal Label Label18;
+        internal Label Label17;
+        internal Label Label24;
+        internal Button Button1;
+        internal Button Button3;
+        internal Timer Timer1;
+        internal ProgressBar ProgressBar1;
+        internal Button Button2;
+        internal ToolTip ToolTip1;
+        internal Label Label25;
+        internal Button Button4;
+        internal CheckBox CheckBox1;
 
         private void Form3_FormClosed(object sender, FormClosedEventArgs e)
         {

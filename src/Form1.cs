@@ -50,14 +50,14 @@ namespace Income_tax_2012_13
         /// Late-bound COM references to the spreadsheet application and the open workbook and
         /// sheets. They are set only inside Button1_Click.
         /// </summary>
-        public object app;
-        public object workbook;
-        public object worksheet1;
-        public object worksheet2;
-        public object worksheet3;
-        public object worksheet4;
-        public object worksheet5;
-        public object worksheet6;
+        public dynamic app;
+        public dynamic workbook;
+        public dynamic worksheet1;
+        public dynamic worksheet2;
+        public dynamic worksheet3;
+        public dynamic worksheet4;
+        public dynamic worksheet5;
+        public dynamic worksheet6;
 
         [System.Diagnostics.DebuggerNonUserCode()]
         public Form1()
@@ -942,34 +942,34 @@ namespace Income_tax_2012_13
             {
                 // The template path is fixed. If the file is missing, opening it throws, and the
                 // message below says so.
-                workbook = ((dynamic)app).workbooks.open(@"C:\Program Files\IT-2013-14\IT-2013-14.xls");
+                workbook = app.workbooks.open(@"C:\Program Files\IT-2013-14\IT-2013-14.xls");
                 // Sheets are looked up by tab caption. Renaming a tab in the template breaks the
                 // lookup for that sheet.
-                worksheet1 = ((dynamic)workbook).worksheets["Data Entry Sheet"];
-                worksheet2 = ((dynamic)workbook).worksheets["Salary Table"];
-                worksheet3 = ((dynamic)workbook).worksheets["Form-16 Front"];
-                worksheet4 = ((dynamic)workbook).worksheets["Form-16 back"];
-                worksheet5 = ((dynamic)workbook).worksheets["Annexure-I"];
-                worksheet6 = ((dynamic)workbook).worksheets["HR Declaration"];
-                ((dynamic)worksheet1).cells.range["a7"].value = ComboBox2.SelectedItem;
-                ((dynamic)worksheet1).cells.range["b7"].value = ComboBox3.SelectedItem;
-                ((dynamic)worksheet2).cells.range["e41"].value = TextBox1.Text;
-                ((dynamic)worksheet2).cells.range["e42"].value = TextBox2.Text;
-                ((dynamic)worksheet2).cells.range["e43"].value = TextBox4.Text;
-                ((dynamic)worksheet3).cells.range["g5"].value = TextBox1.Text;
-                ((dynamic)worksheet3).cells.range["g6"].value = TextBox2.Text;
-                ((dynamic)worksheet3).cells.range["g7"].value = TextBox3.Text;
-                ((dynamic)worksheet3).cells.range["g8"].value = TextBox4.Text + "Mandal";
-                ((dynamic)worksheet3).cells.range["g11"].value = TextBox5.Text;
-                ((dynamic)worksheet3).cells.range["a5"].value = TextBox6.Text;
-                ((dynamic)worksheet3).cells.range["a6"].value = TextBox7.Text;
-                ((dynamic)worksheet3).cells.range["a7"].value = TextBox8.Text;
-                ((dynamic)worksheet3).cells.range["a11"].value = TextBox9.Text;
-                ((dynamic)worksheet3).cells.range["d11"].value = TextBox10.Text;
-                ((dynamic)worksheet5).cells.range["d5"].value = ComboBox4.SelectedItem;
-                ((dynamic)worksheet6).cells.range["N30"].value = TextBox11.Text;
-                ((dynamic)workbook).saveas(My.MyProject.Computer.FileSystem.SpecialDirectories.Desktop + @"\" + TextBox1.Text + " IT2013-14.xls");
-                ((dynamic)workbook).close();
+                worksheet1 = workbook.worksheets["Data Entry Sheet"];
+                worksheet2 = workbook.worksheets["Salary Table"];
+                worksheet3 = workbook.worksheets["Form-16 Front"];
+                worksheet4 = workbook.worksheets["Form-16 back"];
+                worksheet5 = workbook.worksheets["Annexure-I"];
+                worksheet6 = workbook.worksheets["HR Declaration"];
+                worksheet1.cells.range["a7"].value = ComboBox2.SelectedItem;
+                worksheet1.cells.range["b7"].value = ComboBox3.SelectedItem;
+                worksheet2.cells.range["e41"].value = TextBox1.Text;
+                worksheet2.cells.range["e42"].value = TextBox2.Text;
+                worksheet2.cells.range["e43"].value = TextBox4.Text;
+                worksheet3.cells.range["g5"].value = TextBox1.Text;
+                worksheet3.cells.range["g6"].value = TextBox2.Text;
+                worksheet3.cells.range["g7"].value = TextBox3.Text;
+                worksheet3.cells.range["g8"].value = TextBox4.Text + "Mandal";
+                worksheet3.cells.range["g11"].value = TextBox5.Text;
+                worksheet3.cells.range["a5"].value = TextBox6.Text;
+                worksheet3.cells.range["a6"].value = TextBox7.Text;
+                worksheet3.cells.range["a7"].value = TextBox8.Text;
+                worksheet3.cells.range["a11"].value = TextBox9.Text;
+                worksheet3.cells.range["d11"].value = TextBox10.Text;
+                worksheet5.cells.range["d5"].value = ComboBox4.SelectedItem;
+                worksheet6.cells.range["N30"].value = TextBox11.Text;
+                workbook.saveas(My.MyProject.Computer.FileSystem.SpecialDirectories.Desktop + @"\" + TextBox1.Text + " IT2013-14.xls");
+                workbook.close();
             }
             catch (System.Exception ex)
             {
@@ -981,7 +981,7 @@ namespace Income_tax_2012_13
             finally
             {
                 // Quitting also closes the workbook if a step before the close failed.
-                ((dynamic)app).quit();
+                app.quit();
             }
         }
 

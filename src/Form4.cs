@@ -44,7 +44,7 @@ namespace Income_tax_2012_13
         private void Form4_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Like Form2, closing this form also closes Form1, which ends the program.
-            Income_tax_2012_13.My.MyProject.Forms.Form1.Close();
+            My.MyProject.Forms.Form1.Close();
         }
     }
 }
